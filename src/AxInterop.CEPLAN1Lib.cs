@@ -54,4 +54,42 @@ namespace AxCEPLAN1Lib
             this.parent.RaiseOnBitmapRegenComplete(parent, e);
         }
     }
+
+    public class AxCePlan1
+    {
+        public event EventHandler RedrawComplete, MyDblClick2, myRClick, BitmapRegenComplete;
+        public event EventHandler<_DCePlan1Events_MyClick2Event> MyClick2;
+        public event EventHandler<_DCePlan1Events_KeyPressEvent> KeyPressEvent;
+        public event EventHandler<_DCePlan1Events_ProgressEvent> Progress;
+
+        internal void RaiseOnRedrawComplete(object sender, EventArgs e) => RedrawComplete?.Invoke(sender, e);
+        internal void RaiseOnMyClick2(object sender, _DCePlan1Events_MyClick2Event e) => MyClick2?.Invoke(sender, e);
+        internal void RaiseOnKeyPressEvent(object sender, _DCePlan1Events_KeyPressEvent e) => KeyPressEvent?.Invoke(sender, e);
+        internal void RaiseOnMyDblClick2(object sender, EventArgs e) => MyDblClick2?.Invoke(sender, e);
+        internal void RaiseOnProgress(object sender, _DCePlan1Events_ProgressEvent e) => Progress?.Invoke(sender, e);
+        internal void RaiseOnmyRClick(object sender, EventArgs e) => myRClick?.Invoke(sender, e);
+        internal void RaiseOnBitmapRegenComplete(object sender, EventArgs e) => BitmapRegenComplete?.Invoke(sender, e);
+    }
+
+    public class _DCePlan1Events_MyClick2Event
+    {
+        public int lPtNum, lSnapOverlay, lStatus;
+        public double x, y, z;
+        public object varCode;
+        public _DCePlan1Events_MyClick2Event(int lPtNum, double x, double y, double z, object varCode, int lSnapOverlay, int lStatus) {
+            this.lPtNum = lPtNum; this.x = x; this.y = y; this.z = z; this.varCode = varCode; this.lSnapOverlay = lSnapOverlay; this.lStatus = lStatus;
+        }
+    }
+
+    public class _DCePlan1Events_KeyPressEvent
+    {
+        public short keyAscii;
+        public _DCePlan1Events_KeyPressEvent(short keyAscii) { this.keyAscii = keyAscii; }
+    }
+
+    public class _DCePlan1Events_ProgressEvent
+    {
+        public object vMsg;
+        public _DCePlan1Events_ProgressEvent(object vMsg) { this.vMsg = vMsg; }
+    }
 }
